@@ -10,10 +10,15 @@ internal static unsafe class Native
         return (T*)NativeMemory.AllocZeroed((nuint)sizeof(T));
     }
 
-    // An empty string, made with dgd and then marked built and inline by djd.
+    // An empty string in a zeroed block of its own.
     internal static std.af* NewString()
     {
-        std.af* t = Zeroed<std.af>();
+        return Build(Zeroed<std.af>());
+    }
+
+    // An empty string made in place with dgd, then marked built and inline by djd.
+    internal static std.af* Build(std.af* t)
+    {
         std.ch al = default;
         Module1.dgd((std.cl*)t, default, &al);
         Module1.djd(t, false, 0ul);
