@@ -171,10 +171,11 @@ internal unsafe partial class Module1
     {
         // Placement form, as in dnb: both words of the proxy are copied into the given slot.
         std._Container_proxy* slot = (std._Container_proxy*)@new(16ul, (void*)_Ptr);
+        std._Container_proxy* source = dgk(value);
         if (slot != null)
         {
-            *(long*)slot = *(long*)dgk(value);
-            *(long*)((long)slot + 8L) = *(long*)((long)dgk(value) + 8L);
+            *(long*)slot = *(long*)source;
+            *(long*)((long)slot + 8L) = *(long*)((long)source + 8L);
         }
     }
 
