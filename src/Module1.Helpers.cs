@@ -48,13 +48,13 @@ internal unsafe partial class Module1
         sbyte* result;
         // Below capacity 16 the characters sit in the buffer itself; from 16 on, the buffer holds
         // the address of the heap block.
-        if ((ulong)(*(long*)diz((std.cp*)t)) < 16ul)
+        if (*diz((std.cp*)t) < 16ul)
         {
             result = (sbyte*)div((std.cp*)t);
         }
         else
         {
-            result = (sbyte*)(*(long*)div((std.cp*)t));
+            result = *(sbyte**)div((std.cp*)t);
         }
 
         return result;
@@ -70,8 +70,8 @@ internal unsafe partial class Module1
     {
         dga((std._Container_base12*)t);
         dgb(div((std.cp*)t));
-        *(long*)dgw((std.cp*)t) = 0L;
-        *(long*)diz((std.cp*)t) = 0L;
+        *dgw((std.cp*)t) = 0ul;
+        *diz((std.cp*)t) = 0ul;
         return t;
     }
 
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
     {
         // The new size, and the terminating zero just past the last character.
         sbyte _Ch = 0;
-        *(long*)dgw((std.cp*)t) = (long)_Newsize;
+        *dgw((std.cp*)t) = _Newsize;
         dja(dht((std.cp*)t) + _Newsize, &_Ch);
     }
 
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
         // old capacity is more than a third of that, grow by half the old capacity instead, or to
         // the maximum when that growth would pass it.
         ulong maxSize = dhg(t);
-        ulong _Oldres = (ulong)(*(long*)diz((std.cp*)t));
+        ulong _Oldres = *diz((std.cp*)t);
         ulong _Newres = _Newsize | 15ul;
         if (maxSize < _Newres)
         {
@@ -132,7 +132,7 @@ internal unsafe partial class Module1
 
         djd(t, true, 0ul);
         dhn(fxa((std.cp*)t), (sbyte**)div((std.cp*)t), &_Ptr);
-        *(long*)diz((std.cp*)t) = (long)_Newres;
+        *diz((std.cp*)t) = _Newres;
         djc(t, _Oldlen);
     }
 
@@ -223,8 +223,8 @@ internal unsafe partial class Module1
     internal static unsafe std.dd* dml(std.dd* t)
     {
         dga((std._Container_base12*)t);
-        *(long*)dla((std.cz*)t) = 0L;
-        *(long*)dkz((std.cz*)t) = 0L;
+        *dla((std.cz*)t) = null;
+        *dkz((std.cz*)t) = 0ul;
         return t;
     }
 

@@ -148,7 +148,7 @@ internal unsafe partial class Module1
         // offset 4 and request 100, the result is 6. The offset must not exceed the size, or the
         // subtraction wraps around to a huge value.
         ulong result;
-        ulong _Count = (ulong)(*(long*)dgw((std.cp*)t)) - _Off;
+        ulong _Count = *dgw((std.cp*)t) - _Off;
         if (_Size <= _Count)
         {
             result = _Size;
@@ -175,7 +175,7 @@ internal unsafe partial class Module1
     {
         // An offset past the stored size goes to dgx instead of continuing, so callers can use the
         // offset without further checks.
-        if ((ulong)(*(long*)dgw((std.cp*)t)) < _Off)
+        if (*dgw((std.cp*)t) < _Off)
         {
             dgx(t);
         }
@@ -308,19 +308,19 @@ internal unsafe partial class Module1
         ulong size;
         // Growing is needed only when the new size exceeds the current capacity; the current size
         // is passed along so the existing contents survive the growth.
-        if ((ulong)(*(long*)diz((std.cp*)t)) < _Newsize)
+        if (*diz((std.cp*)t) < _Newsize)
         {
-            dho(t, _Newsize, (ulong)(*(long*)fwy((std.cp*)t)));
+            dho(t, _Newsize, *fwy((std.cp*)t));
         }
         else if (_Trim && _Newsize < 16ul)
         {
-            if (_Newsize < (ulong)(*(long*)fwy((std.cp*)t)))
+            if (_Newsize < *fwy((std.cp*)t))
             {
                 size = _Newsize;
             }
             else
             {
-                size = (ulong)(*(long*)fwy((std.cp*)t));
+                size = *fwy((std.cp*)t);
             }
 
             djd(t, true, size);
@@ -545,11 +545,11 @@ internal unsafe partial class Module1
         // Only when the object is marked built and its capacity is 16 or more is the contents
         // treated as a separately allocated buffer. Below 16, the characters sit inline and there
         // is nothing to free.
-        if (_Built && 16ul <= (ulong)(*(long*)diz((std.cp*)t)))
+        if (_Built && 16ul <= *diz((std.cp*)t))
         {
             // Keep the old buffer address, because the next step overwrites the slot that holds it
             // with the inline storage.
-            sbyte* oldBuffer = (sbyte*)(*(long*)div((std.cp*)t));
+            sbyte* oldBuffer = *(sbyte**)div((std.cp*)t);
             dis(fxa((std.cp*)t), dit((sbyte**)div((std.cp*)t)));
             // Copy only the characters that are kept; a zero size skips the copy entirely.
             if (0ul < _Newsize)
@@ -559,10 +559,10 @@ internal unsafe partial class Module1
 
             // Free capacity plus one bytes, so the slot for the terminating character is freed
             // along with the rest. The capacity is read here, before the line below resets it.
-            diy(fxa((std.cp*)t), oldBuffer, (ulong)(*(long*)diz((std.cp*)t) + 1L));
+            diy(fxa((std.cp*)t), oldBuffer, *diz((std.cp*)t) + 1ul);
         }
 
-        *(long*)diz((std.cp*)t) = 15L;
+        *diz((std.cp*)t) = 15ul;
         // Capacity 15 marks the inline state: 15 characters plus one terminator fit in 16 bytes.
         djc(t, _Newsize);
     }
