@@ -170,7 +170,7 @@ internal unsafe partial class Module1
     internal static unsafe void dgi(std.cm* t, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
         // Placement form, as in dnb: both words of the proxy are copied into the given slot.
-        std._Container_proxy* slot = (std._Container_proxy*)@new(16ul, (void*)_Ptr);
+        std._Container_proxy* slot = (std._Container_proxy*)@new(16ul, _Ptr);
         std._Container_proxy* source = dgk(value);
         if (slot != null)
         {
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
         if (*(byte*)((long)t + 16L) != 0)
         {
             sbyte* message = (sbyte*)(*(long*)((long)t + 8L));
-            delete((void*)message, dnq(message) + 1ul);
+            delete(message, dnq(message) + 1ul);
         }
 
         *(long*)((long)t + 8L) = 0L;

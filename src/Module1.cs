@@ -24,10 +24,10 @@ internal unsafe partial class Module1
         if ((flags & 1u) != 0u)
         {
             // 8 bytes is the size this object is freed with, and it must match its allocation.
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -192,7 +192,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            result = (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+            result = (sbyte*)memmove(_First1, _First2, _Count);
         }
 
         sbyte* _Dest = result;
@@ -273,10 +273,10 @@ internal unsafe partial class Module1
     internal static unsafe void dhk(std.cq* t, sbyte** _Ptr, sbyte** value)
     {
         // Copies the pointer value into the given slot without allocating anything.
-        sbyte** slot = (sbyte**)@new(8ul, (void*)_Ptr);
+        sbyte** slot = (sbyte**)@new(8ul, _Ptr);
         if (slot != null)
         {
-            *(long*)slot = *(long*)dhm(value);
+            *slot = *dhm(value);
         }
     }
 
@@ -424,7 +424,7 @@ internal unsafe partial class Module1
     {
         // The 16-byte element size must match the allocation in dgg, or the freed size differs
         // from the allocated size.
-        diw((void*)_Ptr, _Count, 16ul);
+        diw(_Ptr, _Count, 16ul);
     }
 
     internal static unsafe void dij(std.cn* t, std._Container_proxy* _Ptr, ulong _Count)
@@ -486,7 +486,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            result = (sbyte*)memcpy((void*)_First1, (void*)_First2, _Count);
+            result = (sbyte*)memcpy(_First1, _First2, _Count);
         }
 
         sbyte* _Dest = result;
@@ -497,7 +497,7 @@ internal unsafe partial class Module1
     {
         // One byte per character; the count must be the same one used when the buffer was
         // allocated.
-        diw((void*)_Ptr, _Count, 1ul);
+        diw(_Ptr, _Count, 1ul);
     }
 
     internal static unsafe void diy(std.ch* t, sbyte* _Ptr, ulong _Count)
@@ -587,10 +587,10 @@ internal unsafe partial class Module1
         eym(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -632,10 +632,10 @@ internal unsafe partial class Module1
         dok(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -644,10 +644,10 @@ internal unsafe partial class Module1
         ezf(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -658,10 +658,10 @@ internal unsafe partial class Module1
         djh(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -671,10 +671,10 @@ internal unsafe partial class Module1
         dfp(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
     internal static unsafe void dlt(std.df* t, std.de* _Ptr, ulong _Count)
     {
         // Tree nodes are 56 bytes each, the same as in dlz.
-        diw((void*)_Ptr, _Count, 56ul);
+        diw(_Ptr, _Count, 56ul);
     }
 
     internal static unsafe std._Iterator_base12** dlv(std.cz* t)
@@ -1025,10 +1025,10 @@ internal unsafe partial class Module1
     {
         // Placement form: @new returns the given slot, and the null check skips the store when
         // that slot is null.
-        std.de** slot = (std.de**)@new(8ul, (void*)_Ptr);
+        std.de** slot = (std.de**)@new(8ul, _Ptr);
         if (slot != null)
         {
-            *(long*)slot = *(long*)dmv(value);
+            *slot = *dmv(value);
         }
     }
 
@@ -1038,10 +1038,10 @@ internal unsafe partial class Module1
         if ((flags & 1u) != 0u)
         {
             // 40 bytes is the size the string object is freed with.
-            delete((void*)t, 40ul);
+            delete(t, 40ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -1171,10 +1171,10 @@ internal unsafe partial class Module1
         ezp(t);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)t, 8ul);
+            delete(t, 8ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
@@ -1213,7 +1213,7 @@ internal unsafe partial class Module1
     internal static unsafe void dov(std.exception_ptr* t)
     {
         // The exception pointer object must not be used again after this call.
-        __ExceptionPtrDestroy((void*)t);
+        __ExceptionPtrDestroy(t);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -1221,7 +1221,7 @@ internal unsafe partial class Module1
     {
         // Assigning copies the held exception reference into t through the runtime helper, and t
         // is returned so assignments can be chained.
-        __ExceptionPtrCopy((void*)t, (void*)_Rhs);
+        __ExceptionPtrCopy(t, _Rhs);
         return t;
     }
 
@@ -1323,10 +1323,10 @@ internal unsafe partial class Module1
         if ((flags & 1u) != 0u)
         {
             // 248 bytes is the size the enumeration node is freed with.
-            delete((void*)t, 248ul);
+            delete(t, 248ul);
         }
 
-        void* result = (void*)t;
+        void* result = t;
         return result;
     }
 
