@@ -195,8 +195,7 @@ internal unsafe partial class Module1
             result = (sbyte*)memmove(_First1, _First2, _Count);
         }
 
-        sbyte* _Dest = result;
-        return _Dest;
+        return result;
     }
 
     internal static unsafe ulong dhb(std.cq* t)
@@ -236,19 +235,17 @@ internal unsafe partial class Module1
         ulong maxSize, result;
         std._Nil nil = default(std._Nil);
         maxSize = dhd(dhf((std.cp*)t), nil);
-        long limit;
         // The usable maximum is one less than the allocator's maximum, leaving room for the
         // terminator. A maximum of 0 or 1 gives 1, so the subtraction never goes below zero.
         if (maxSize <= 1ul)
         {
-            limit = 1L;
+            result = 1ul;
         }
         else
         {
-            limit = (long)maxSize - 1L;
+            result = maxSize - 1ul;
         }
 
-        result = (ulong)limit;
         return result;
     }
 
@@ -330,19 +327,9 @@ internal unsafe partial class Module1
             djc(t, 0ul);
         }
 
-        int flag;
         // True means the caller should go on to write _Newsize characters; false means the string
         // is now empty.
-        if (0ul < _Newsize)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
+        bool result = 0ul < _Newsize;
         return result;
     }
 
@@ -489,8 +476,7 @@ internal unsafe partial class Module1
             result = (sbyte*)memcpy(_First1, _First2, _Count);
         }
 
-        sbyte* _Dest = result;
-        return _Dest;
+        return result;
     }
 
     internal static unsafe void dix(std.cq* t, sbyte* _Ptr, ulong _Count)
@@ -1089,17 +1075,7 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool dno(int* _Left, int* _Right)
     {
-        int flag;
-        if (*_Left == *_Right)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-
-        bool result = flag != 0;
+        bool result = *_Left == *_Right;
         return result;
     }
 
@@ -1111,20 +1087,19 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong dnq(sbyte* _First)
     {
-        long _Ans;
+        ulong _Ans;
         // An empty string returns 0 at once, without calling strlen; any other input must end with
         // a terminating zero.
         if (*_First == 0)
         {
-            _Ans = 0L;
+            _Ans = 0ul;
         }
         else
         {
-            _Ans = (long)strlen(_First);
+            _Ans = strlen(_First);
         }
 
-        ulong _Ans_conditional = (ulong)_Ans;
-        return _Ans_conditional;
+        return _Ans;
     }
 
     internal static unsafe void dnr(std.ios_base.failure* t)
