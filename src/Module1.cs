@@ -830,7 +830,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void dlt(std.df* t, std.de* _Ptr, ulong _Count)
     {
-        // Tree nodes are 56 bytes each, the same as in dlz.
+        // List nodes are 56 bytes each, the same as in dlz.
         diw(_Ptr, _Count, 56ul);
     }
 

@@ -119,8 +119,8 @@ internal unsafe partial class Module1
     }
 
     // The WPF factory: torn down by ezf.
-    internal static unsafe void ezf(Spinnaker.GUI_WPF.GUIFactory* window)
+    internal static unsafe void ezf(Spinnaker.GUI_WPF.GUIFactory* factory)
     {
-        *(long*)window = 0L;
+        *(long*)factory = 0L;
     }
 }
