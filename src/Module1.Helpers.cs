@@ -158,11 +158,11 @@ internal unsafe partial class Module1
         std._Iterator_base12** _Pnext = dnd(t);
         if (_Pnext != null)
         {
-            while (*(long*)_Pnext != 0L)
+            while (*_Pnext != null)
             {
                 std._Iterator_base12* _Iter = *_Pnext;
                 dne(_Iter);
-                *(long*)_Pnext = *(long*)((long)_Iter + 8L);
+                *_Pnext = *(std._Iterator_base12**)((long)_Iter + 8L);
             }
         }
     }
@@ -316,7 +316,7 @@ internal unsafe partial class Module1
         // The message at +8 is freed only when the flag at +16 says the exception owns it.
         if (*(byte*)((long)t + 16L) != 0)
         {
-            sbyte* message = (sbyte*)(*(long*)((long)t + 8L));
+            sbyte* message = *(sbyte**)((long)t + 8L);
             delete(message, dnq(message) + 1ul);
         }
 
